@@ -9,7 +9,30 @@ namespace SymbolFactoryDotNet
     public class CutawayControl : SymbolControl<CutawayBands, CutawayBandStyleOptions>
     {
         public Color EmptyColor { get; set; }
-        public double Level { get; set; }
         public bool MultiColorFill { get; set; }
+
+        private double level;
+
+        public double Level
+        {
+            get { return level; }
+            set { level = value; Invalidate(); }
+        }
+
+        /// <summary>
+        /// Level fill: the lower Level percent in the colour of the band it reaches
+        /// (FillColor without MultiColorFill), the rest in EmptyColor.
+        /// </summary>
+        protected override void PaintFill(Graphics graphics, Rectangle shape)
+        {
+            if (AnimationMode != AnimationModeOptions.levelFill)
+            {
+                base.PaintFill(graphics, shape);
+                return;
+            }
+            CutawayBands band = MultiColorFill ? BandFor(Level) : null;
+            Fill(graphics, EmptyColor, shape, 100);
+            Fill(graphics, band != null ? band.Color : FillColor, shape, Level);
+        }
     }
 }

@@ -108,6 +108,21 @@ namespace SymbolFactoryDotNet
         }
 
         /// <summary>
+        /// The first band, in order, whose breakpoint the value reaches; null when none is reached.
+        /// </summary>
+        protected TBand BandFor(double value)
+        {
+            foreach (TBand band in BandsCollection)
+            {
+                if (value >= band.Breakpoint)
+                {
+                    return band;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Fills the lower percent of the shape.
         /// </summary>
         protected static void Fill(Graphics graphics, Color color, Rectangle shape, double percent)
