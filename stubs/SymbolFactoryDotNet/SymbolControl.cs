@@ -1,6 +1,7 @@
 // Stand-in for Symbol Factory .NET (namespace SymbolFactoryDotNet), a commercial library
 // that no registry serves. Its symbol art can't be had: a plain shape takes its place.
 
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -16,6 +17,8 @@ namespace SymbolFactoryDotNet
     public abstract class SymbolControl<TBand, TStyle> : UserControl, ISupportInitialize
         where TBand : BandBase<TStyle>
     {
+        private readonly bool[] discreteValues = new bool[5];
+
         protected SymbolControl()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
@@ -25,11 +28,36 @@ namespace SymbolFactoryDotNet
         public int VisibleAnimationMode { get; set; }
         public Color FillColor { get; set; }
         public Color BlinkColor { get; set; }
-        public bool DiscreteValue1 { get; set; }
-        public bool DiscreteValue2 { get; set; }
-        public bool DiscreteValue3 { get; set; }
-        public bool DiscreteValue4 { get; set; }
-        public bool DiscreteValue5 { get; set; }
+
+        public bool DiscreteValue1
+        {
+            get { return discreteValues[0]; }
+            set { discreteValues[0] = value; Invalidate(); }
+        }
+
+        public bool DiscreteValue2
+        {
+            get { return discreteValues[1]; }
+            set { discreteValues[1] = value; Invalidate(); }
+        }
+
+        public bool DiscreteValue3
+        {
+            get { return discreteValues[2]; }
+            set { discreteValues[2] = value; Invalidate(); }
+        }
+
+        public bool DiscreteValue4
+        {
+            get { return discreteValues[3]; }
+            set { discreteValues[3] = value; Invalidate(); }
+        }
+
+        public bool DiscreteValue5
+        {
+            get { return discreteValues[4]; }
+            set { discreteValues[4] = value; Invalidate(); }
+        }
 
         public short BandCount { get; set; }
         public List<TBand> BandsCollection { get; } = new List<TBand>();
@@ -94,6 +122,20 @@ namespace SymbolFactoryDotNet
             }
         }
 
+        /// <summary>
+        /// Symbols serve as buttons and take no double clicks: a quick second press is a press,
+        /// so each click raises Click (Mono raises none for a double click that no one asks for).
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x0201, WM_LBUTTONDBLCLK = 0x0203;
+            if (m.Msg == WM_LBUTTONDBLCLK)
+            {
+                m.Msg = WM_LBUTTONDOWN;
+            }
+            base.WndProc(ref m);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -102,9 +144,19 @@ namespace SymbolFactoryDotNet
             e.Graphics.DrawRectangle(Pens.Black, shape.X, shape.Y, shape.Width - 1, shape.Height - 1);
         }
 
+        /// <summary>
+        /// Discrete colour fill: the band of the lowest numbered DiscreteValue that is true,
+        /// FillColor when none is; otherwise FillColor.
+        /// </summary>
         protected virtual void PaintFill(Graphics graphics, Rectangle shape)
         {
-            Fill(graphics, FillColor, shape, 100);
+            Color color = FillColor;
+            int lowestTrue = Array.IndexOf(discreteValues, true);
+            if (AnimationMode == AnimationModeOptions.discreteColorFill && lowestTrue >= 0 && lowestTrue < BandsCollection.Count)
+            {
+                color = BandsCollection[lowestTrue].Color;
+            }
+            Fill(graphics, color, shape, 100);
         }
 
         /// <summary>
