@@ -2,6 +2,7 @@
 // that no registry serves: a symbol drawn as a plain shape.
 
 using System.Drawing;
+using System.Windows.Forms;
 using SymbolFactoryNetEngine;
 
 namespace SymbolFactoryDotNet
@@ -9,6 +10,16 @@ namespace SymbolFactoryDotNet
     public class StandardControl : SymbolControl<Band, BandStyleOptions>
     {
         private short analogIntValue1;
+        private RotationOptions rotation;
+        private BlinkModeOptions blinkMode;
+        private bool blinkShown;
+        private readonly Timer blinkTimer = new Timer();
+
+        public StandardControl()
+        {
+            BlinkSpeed = BlinkSpeedOptions.medium;
+            blinkTimer.Tick += delegate { blinkShown = !blinkShown; Invalidate(); };
+        }
 
         public short AnalogIntValue1
         {
@@ -20,11 +31,63 @@ namespace SymbolFactoryDotNet
         public string Category { get; set; }
         public DebugClass DebugData { get; set; }
         public FillColorModeOptions FillColorMode { get; set; }
-        public RotationOptions Rotation { get; set; }
+
+        public RotationOptions Rotation
+        {
+            get { return rotation; }
+            set { rotation = value; Invalidate(); }
+        }
+
         public bool Smoothing { get; set; }
         public int SymbolHandle { get; set; }
-        public BlinkModeOptions BlinkMode { get; set; }
-        public BlinkSpeedOptions BlinkSpeed { get; set; }
+
+        public BlinkSpeedOptions BlinkSpeed
+        {
+            get { return (BlinkSpeedOptions)blinkTimer.Interval; }
+            set { blinkTimer.Interval = (int)value; }
+        }
+
+        /// <summary>
+        /// animationOn blinks between the symbol's colour and BlinkColor while the control's animation
+        /// is on, animationOff while it is off (no AnimationMode), the default never.
+        /// </summary>
+        public BlinkModeOptions BlinkMode
+        {
+            get { return blinkMode; }
+            set
+            {
+                blinkMode = value;
+                bool animationOn = AnimationMode != AnimationModeOptions.noAnimation;
+                blinkTimer.Enabled = blinkMode == BlinkModeOptions.animationOn ? animationOn : blinkMode == BlinkModeOptions.animationOff && !animationOn;
+                blinkShown = false;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Turns the shape by Rotation about the control's centre; a mark from the shape's centre
+        /// to its top edge shows how far it is turned.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.TranslateTransform(Width / 2f, Height / 2f);
+            e.Graphics.RotateTransform((float)Rotation);
+            e.Graphics.TranslateTransform(-Width / 2f, -Height / 2f);
+            base.OnPaint(e);
+            using (Pen pen = new Pen(Color.Black, 3))
+            {
+                e.Graphics.DrawLine(pen, Width / 2, Height / 2, Width / 2, Height / 4);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                blinkTimer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// Analog colour fill: the band that AnalogIntValue1 reaches paints the whole shape (linearFill),
@@ -32,6 +95,11 @@ namespace SymbolFactoryDotNet
         /// </summary>
         protected override void PaintFill(Graphics graphics, Rectangle shape)
         {
+            if (blinkShown)
+            {
+                Fill(graphics, BlinkColor, shape, 100);
+                return;
+            }
             Band band = AnimationMode == AnimationModeOptions.analogColorFill ? BandFor(AnalogIntValue1) : null;
             if (band == null || band.Style == BandStyleOptions.percentFill)
             {

@@ -18,6 +18,8 @@ namespace SymbolFactoryDotNet
         where TBand : BandBase<TStyle>
     {
         private readonly bool[] discreteValues = new bool[5];
+        private Color fillColor;
+        private Color blinkColor;
 
         protected SymbolControl()
         {
@@ -26,8 +28,18 @@ namespace SymbolFactoryDotNet
 
         public AnimationModeOptions AnimationMode { get; set; }
         public int VisibleAnimationMode { get; set; }
-        public Color FillColor { get; set; }
-        public Color BlinkColor { get; set; }
+
+        public Color FillColor
+        {
+            get { return fillColor; }
+            set { fillColor = value; Invalidate(); }
+        }
+
+        public Color BlinkColor
+        {
+            get { return blinkColor; }
+            set { blinkColor = value; Invalidate(); }
+        }
 
         public bool DiscreteValue1
         {

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -36,16 +38,32 @@ namespace SF.NET_Animations_Sample.Tests
         }
 
         /// <summary>
-        /// The colour painted in the middle of the symbol's shape (the control's middle half),
-        /// fromTop of the way down it.
+        /// The colour painted in the symbol's shape (the control's middle half), fromTop of the way
+        /// down it and fromLeft of the way across: by default beside the mark that runs up its middle.
         /// </summary>
-        public static Color ShapeColor(Control control, double fromTop)
+        public static Color ShapeColor(Control control, double fromTop, double fromLeft = 0.25)
         {
             using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
             {
                 control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
-                return bitmap.GetPixel(control.Width / 2, (int)(control.Height / 4 + fromTop * control.Height / 2));
+                return bitmap.GetPixel((int)(control.Width / 4 + fromLeft * control.Width / 2), (int)(control.Height / 4 + fromTop * control.Height / 2));
             }
+        }
+
+        /// <summary>
+        /// The colours (as ARGB) painted in the shape while the form's timers run for a while.
+        /// </summary>
+        public static HashSet<int> ShapeColorsOver(Control control, int milliseconds)
+        {
+            HashSet<int> colours = new HashSet<int>();
+            Stopwatch clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                colours.Add(ShapeColor(control, 0.5).ToArgb());
+                System.Threading.Thread.Sleep(20);
+            }
+            return colours;
         }
     }
 }
