@@ -1,5 +1,5 @@
 // Stand-in for Symbol Factory .NET (namespace SymbolFactoryDotNet), a commercial library
-// that no registry serves: the designer's debug data of a symbol.
+// that no registry serves: the designer's debug data of a symbol, which nothing here reads.
 
 namespace SymbolFactoryDotNet
 {
@@ -7,9 +7,6 @@ namespace SymbolFactoryDotNet
     {
         public DebugClass(string data)
         {
-            Data = data;
         }
-
-        public string Data { get; }
     }
 }
