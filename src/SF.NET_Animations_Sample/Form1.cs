@@ -1208,18 +1208,18 @@ namespace SF.NET_Animations_Sample
 
 		private void vScrollBar1_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
 		{
-            vScrollValue = 100 - vScrollBar1.Value;
+            vScrollValue = 100 - e.NewValue;
             levelTextBox.Text = vScrollValue.ToString();
             tank1.Level = vScrollValue;
 		}
 
 		private void hScrollBar1_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
 		{
-            pumpTextbox.Text = hScrollBar1.Value.ToString();
-			this.pipe1.AnalogIntValue1 = System.Convert.ToInt16(hScrollBar1.Value);
-			this.pipe2.AnalogIntValue1 = System.Convert.ToInt16(hScrollBar1.Value);
-			this.pipe3.AnalogIntValue1 = System.Convert.ToInt16(hScrollBar1.Value);
-			this.pump.AnalogIntValue1 = System.Convert.ToInt16(hScrollBar1.Value);
+            pumpTextbox.Text = e.NewValue.ToString();
+			this.pipe1.AnalogIntValue1 = System.Convert.ToInt16(e.NewValue);
+			this.pipe2.AnalogIntValue1 = System.Convert.ToInt16(e.NewValue);
+			this.pipe3.AnalogIntValue1 = System.Convert.ToInt16(e.NewValue);
+			this.pump.AnalogIntValue1 = System.Convert.ToInt16(e.NewValue);
 		}
 
         private int count = 0;

@@ -37,6 +37,21 @@ namespace SF.NET_Animations_Sample.Tests
             }
         }
 
+        [Fact]
+        public void BarsFollowTheHomeAndEndKeys()
+        {
+            using (Form1 form = new Form1())
+            {
+                Raise(Field<VScrollBar>(form, "vScrollBar1"), "OnKeyDown", new KeyEventArgs(Keys.Home));
+                Raise(Field<HScrollBar>(form, "hScrollBar1"), "OnKeyDown", new KeyEventArgs(Keys.End));
+
+                Assert.Equal("100", Field<TextBox>(form, "levelTextBox").Text);
+                Assert.Equal(Color.Red.ToArgb(), ShapeColor(Field<CutawayControl>(form, "tank1"), 0.1).ToArgb());
+                Assert.Equal("100", Field<TextBox>(form, "pumpTextbox").Text);
+                Assert.Equal(Color.Gray.ToArgb(), ShapeColor(Field<StandardControl>(form, "pump"), 0.1).ToArgb());
+            }
+        }
+
         [Theory]
         [InlineData(19, "Red")]
         [InlineData(20, "Yellow")]
